@@ -1,0 +1,7 @@
+namespace ValtaTo.DataTransferObjects
+{
+    public class AccountInfo
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValtaTo.DataTransferObjects
+{
+    public class DTO_PermittedSite
+    {
+        public int Id { get; set; }
+        public string SiteName { get; set; }
+
+        public string TzCode { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ValtaTo.DataTransferObjects
+{
+    public class DTO_RunDetail
+    {
+        public int _key { get; set; }
+        public string Guid { get; set; }
+        public string RunName { get; set; }
+        public int fk_userId { get; set; }
+        public DateTime ts_start { get; set; }
+        public DateTime? ts_end { get; set; }
+        public int fk_statusId { get; set; }
+        public int fk_scopeId { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ValtaTo.DataTransferObjects
+{
+    public class DTO_WlmPriorities
+    {
+        public int id { get; set; }
+        public string priorityName { get; set; }
+
+        public DTO_WlmPriorities()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+
+namespace ValtaTo.DataTransferObjects
+{
+    public class Response_UserSignOut : ServiceResponse
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace ValtaTo.DataTransferObjects
+{
+    public class DTO_SendEmail : ServiceResponse
+    {
+
+    }
+}
