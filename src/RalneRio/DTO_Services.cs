@@ -1,4 +1,4 @@
-using ValtaTo.Utilities.Helper;
+using static ValtaTo.Utilities.Helper;
 using System.Data;
 using Newtonsoft.Json.Linq;
 using ValtaTo.Utilities.DataModels;
@@ -589,7 +589,7 @@ namespace ValtaTo.DataTransferObjects
 
     public class Response_GetSingleHelpRequest : ServiceResponse
     {
-        public DTO_HelpRequest? HelpRequestData
+        public DTO_HelpRequestForDialog? HelpRequestData
         {
             get; set;
         }
@@ -599,14 +599,14 @@ namespace ValtaTo.DataTransferObjects
     public class Response_GetHelpRequests : ServiceResponse
     {
 
-		public List<DTO_HelpRequest> HelpRequestData
+		public List<DTO_HelpRequestForDialog> HelpRequestData
         {
             get; set;
         }
 
         public Response_GetHelpRequests()
         {
-            HelpRequestData = new List<DTO_HelpRequest>();
+            HelpRequestData = new List<DTO_HelpRequestForDialog>();
         }
     }
 
@@ -656,7 +656,7 @@ namespace ValtaTo.DataTransferObjects
 		/*
 		 * ResponseData will be set as a response to HelpRequestIsPostBack()
 		 */
-		public List<DTO_HelpRequest> ResponseData
+		public List<DTO_HelpRequestForDialog> ResponseData
 		{
 			get; set;
     }
@@ -925,7 +925,7 @@ namespace ValtaTo.DataTransferObjects
     #endregion
 	
 	#region Visual Unit Target
-	public class VisualUnitApiDTO_SaveVUTarget : ApiDTO
+	public class VisualUnitApiDTO_SaveVUTarget : DTO_Api
     {
         public int defaultTargetId { get; set; }
         public int userTargetId { get; set; }
@@ -1091,7 +1091,7 @@ namespace ValtaTo.DataTransferObjects
 
     public class Response_GetSnapshot : ServiceResponse
     {
-        public DTO_SnapShot SnapshotData
+        public DTO_Snapshot SnapshotData
         {
             get; set;
         }
@@ -1106,7 +1106,7 @@ namespace ValtaTo.DataTransferObjects
 
     public class Response_GetSnapshotNotes : ServiceResponse
     {
-        public List<DTO_SnapshotNote_Details> SnapshotNotes
+        public List<DTO_SnapshotNote> SnapshotNotes
         {
             get; set;
         }

@@ -11,7 +11,7 @@ namespace ValtaTo.DataTransferObjects
 
     public class Response_GetUsers_Proxy : ServiceResponse
     {
-        public List<DTO_ProxyUser> Users { get; set; }
+        public List<DTO_UserTable> Users { get; set; }
     }
 
     public class Response_RejectUser : ServiceResponse

@@ -1,4 +1,5 @@
-using ValtaTo.Utilities.Helper;
+using ValtaTo.Utilities;
+using static ValtaTo.Utilities.Helper;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ValtaTo.Utilities.Helper;
+using static ValtaTo.Utilities.Helper;
 using Amazon;
 
 

@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ValtaTo.Utilities.Helper;
+using ValtaTo.Utilities.DataModels;
+using static ValtaTo.Utilities.Helper;
 using ValtaTo.DataTransferObjects;
 
 

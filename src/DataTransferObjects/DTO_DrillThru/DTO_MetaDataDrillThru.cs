@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
-using ValtaTo.Utilities.Helper;
+using ValtaTo.Utilities;
+using static ValtaTo.Utilities.Helper;
 
 namespace ValtaTo.DataTransferObjects
 {

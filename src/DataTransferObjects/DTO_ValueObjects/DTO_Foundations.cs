@@ -1,5 +1,6 @@
 using ValtaTo.CommonPlatform;
-using ValtaTo.Utilities.Helper;
+using ValtaTo.Utilities;
+using static ValtaTo.Utilities.Helper;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ValtaTo.Utilities.Helper;
+using static ValtaTo.Utilities.Helper;
 
 namespace ValtaTo.DataTransferObjects
 {

@@ -1,5 +1,4 @@
 using ValtaTo.CommonPlatform;
-using ValtaTo.ServiceSupport;
 using System;
 
 namespace ValtaTo.DataTransferObjects

@@ -7,7 +7,7 @@ namespace ValtaTo.DataTransferObjects
     /// <summary>
     /// DTO_MetaDataCondition contains data for list of absolute and relative conditions
     /// </summary>
-  public  class MetaDataCondition : ApiDTO
+  public  class MetaDataCondition : DTO_Api
     {
         /// <summary>
         /// DTO_MetaDataCondition contains data for list of absolute and relative conditions
@@ -26,7 +26,7 @@ namespace ValtaTo.DataTransferObjects
     /// <summary>
     /// DTO_Conditions contains data for for the condition
     /// </summary>
-    public class Conditions : ApiDTO
+    public class Conditions : DTO_Api
     {
         /// <summary>
         /// DTO_Conditions contains data for for the condition

@@ -1,5 +1,4 @@
 using ValtaTo.CommonPlatform;
-using ValtaTo.ServiceSupport;
 using System;
 using System.Collections.Generic;
 using System.Data;

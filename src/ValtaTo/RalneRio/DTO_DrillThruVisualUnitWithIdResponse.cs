@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using ValtaTo.Utilities.Helper;
+using static ValtaTo.Utilities.Helper;
 
 namespace ValtaTo.DataTransferObjects
 {

@@ -1,0 +1,6 @@
+namespace ValtaTo.CommonPlatform
+{
+    public class Link
+    {
+    }
+}

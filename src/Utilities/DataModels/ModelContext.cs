@@ -1,0 +1,6 @@
+namespace ValtaTo.Utilities.DataModels
+{
+    public class ModelContext
+    {
+    }
+}
