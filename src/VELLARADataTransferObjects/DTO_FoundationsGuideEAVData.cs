@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace ValtaTo.DataTransferObjects
 {
@@ -21,6 +22,7 @@ namespace ValtaTo.DataTransferObjects
             throw new System.InvalidOperationException("Type not supported");
         }
 
+        [JsonConverter(typeof(DTOFoundationsStringJsonConverter))]
         public class StringImpl : DTO_FoundationsGuideEAVData
         {
             public StringImpl(String o)
@@ -29,6 +31,7 @@ namespace ValtaTo.DataTransferObjects
             }
         }
 
+        [JsonConverter(typeof(DTOFoundationsStringJsonConverter))]
         public class LabelImpl : DTO_FoundationsGuideEAVData
         {
             public LabelImpl(DTO_FoundationsGuideLabel o)

@@ -27,7 +27,7 @@ namespace ValtaTo.DataTransferObjects
     [JsonConverter(typeof(DTOFoundationsStringJsonConverter))]
     public class DTO_List<T> : DTO_Basictypes<List<T>> { }
 
-    [System.Text.Json.Serialization.JsonConverter(typeof(DTOFoundationsStringJsonConverter))]
+    [JsonConverter(typeof(DTOFoundationsStringJsonConverter))]
     public class DTO_DataMapperBlob : DTO_Basictypes<Object> { }
 
     public class DTO_ElasticSearchSQL

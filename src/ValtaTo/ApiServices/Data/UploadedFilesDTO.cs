@@ -82,6 +82,17 @@ namespace ValtaTo.DataTransferObjects
         /// <param name="uploadedFiles"></param>
         public DTO_UploadedFileDetails(DTO_UploadedFile uploadedFiles)
         {
+            ProcessId = uploadedFiles.ProcessId;
+            FileNumber = uploadedFiles.FileNumber;
+            StartedOn = uploadedFiles.StartedOn;
+            EndedOn = uploadedFiles.EndedOn;
+            Status = uploadedFiles.Status;
+            UploadFileId = uploadedFiles.UploadFileId;
+            UserId = uploadedFiles.UserId;
+            UploadedOn = uploadedFiles.UploadedOn;
+            OriginalFileName = uploadedFiles.OriginalFileName;
+            LoadFileName = uploadedFiles.LoadFileName;
+            UploadedByUser = uploadedFiles.UploadedByUser;
         }
     }
 
