@@ -1,0 +1,13 @@
+using System.Reflection;
+
+namespace ValtaTo.DataTransferObjects.Tests
+{
+    internal static class Columns
+    {
+        public static T Fill<T>(T row, string column, object value)
+        {
+            typeof(T).GetProperty(column, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(row, value);
+            return row;
+        }
+    }
+}
