@@ -154,7 +154,7 @@ namespace ValtaTo.DataTransferObjects
 							result += string.Format(" when {0} then '{1}~{2}'", filter, b.GroupNumber, b.DisplayText);
 					}
 				}
-				if (!string.IsNullOrEmpty(filter)) {
+				if (!string.IsNullOrEmpty(result)) {
 					result = "case " + result + " end";
 				}
 				return result;

@@ -24,6 +24,7 @@ namespace ValtaTo.DataTransferObjects.Tests
         public void DefinedGroupingGivesTheCaseExpression()
         {
             Assert.Equal("case  when age < 40 then '1~Young' else  '2~Old' end", AgeBin("{else}").BinCaseFilter);
+            Assert.Equal("case  when age < 40 then '1~Young' end", AgeBin("").BinCaseFilter);
         }
 
         [Fact]
