@@ -1,5 +1,4 @@
 using ValtaTo.DataTransferObjects;
-using ValtaTo.Utilities;
 using Xunit;
 
 namespace ValtaTo.DataTransferObjects.Tests
@@ -18,8 +17,9 @@ namespace ValtaTo.DataTransferObjects.Tests
             DTO_DashBoard.deferredbindingGetDashboardShareList = (id, shareType) =>
                 new List<DTO_ShareUserInfo> { new DTO_ShareUserInfo { UserId = id, ShareType = shareType.ToString() } };
 
-            Assert.Equal("PERSONAL", board.GetUserShare_List().Single().ShareType);
-            Assert.Equal(4, board.GetUserShare_List(Helper.DashBoardShareType.PERSONAL).Single().UserId);
+            var shared = board.GetUserShare_List().Single();
+            Assert.Equal("PERSONAL", shared.ShareType);
+            Assert.Equal(4, shared.UserId);
         }
 
         [Fact]

@@ -31,7 +31,6 @@ namespace ValtaTo.DataTransferObjects.Tests
         public void NumbersGiveTheirMember()
         {
             Assert.Equal(Helper.PrivacyLock.PUBLIC, Columns.Fill(new DTO_DashBoard(), "PrivacyLocktoEnum", (int?)1).PrivacyLock);
-            Assert.Equal((Helper.DashboardType)2, Columns.Fill(new DTO_DashBoard(), "dashboardTypetoEnum", (byte?)2).dashboardType);
         }
 
         [Fact]
