@@ -125,7 +125,7 @@ namespace ValtaTo.DataTransferObjects
 				{
 					result = b.SqlFilter;
 					if (result != "")
-						colList += Helper.SuffixComma(colList) + string.Format(" {0} as [{1}] ", result, b.DisplayText);
+						colList += Helper.SuffixComma(colList) + string.Format(" {0} as [{1}] ", result, b.DisplayText?.Replace("]", "]]"));
 				}
 
 				return colList;
@@ -149,9 +149,9 @@ namespace ValtaTo.DataTransferObjects
 					if (filter != "")
 					{
 						if (filter.Contains("{else}")) // dummy filter at the end
-							result += string.Format(" else {0} '{1}~{2}'", "", b.GroupNumber, b.DisplayText);
+							result += string.Format(" else {0} '{1}~{2}'", "", b.GroupNumber, b.DisplayText?.Replace("'", "''"));
 						else
-							result += string.Format(" when {0} then '{1}~{2}'", filter, b.GroupNumber, b.DisplayText);
+							result += string.Format(" when {0} then '{1}~{2}'", filter, b.GroupNumber, b.DisplayText?.Replace("'", "''"));
 					}
 				}
 				if (!string.IsNullOrEmpty(result)) {

@@ -28,6 +28,19 @@ namespace ValtaTo.DataTransferObjects.Tests
         }
 
         [Fact]
+        public void DisplayTextIsQuotedInTheSql()
+        {
+            var grouping = AgeBin("{else}");
+            grouping.BinDetail[0].DisplayText = "Under 40's";
+            var split = AgeBin("age >= 40");
+            split.BinType = (Helper.BinType)1;
+            split.BinDetail[1].DisplayText = "Score [40+]";
+
+            Assert.Equal("case  when age < 40 then '1~Under 40''s' else  '2~Old' end", grouping.BinCaseFilter);
+            Assert.Equal(" age < 40 as [Young] , age >= 40 as [Score [40+]]] ", split.BinCaseFilter);
+        }
+
+        [Fact]
         public void OtherBinTypesGiveTheColumnListAndNoDetailsGiveTheColumn()
         {
             var split = AgeBin("age >= 40");
