@@ -21,8 +21,7 @@ namespace ValtaTo.DataTransferObjects
 
         public object Clone()
         {
-            DTO_MetaDataBinDetail mbDetail = MemberwiseClone() as DTO_MetaDataBinDetail;
-            return mbDetail;
+            return MemberwiseClone();
         }
     }
 }

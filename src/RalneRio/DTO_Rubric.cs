@@ -77,8 +77,7 @@ namespace ValtaTo.DataTransferObjects
 
         public object Clone()
         {
-            DTO_Rubric d = (DTO_Rubric)this.MemberwiseClone();
-            return d;
+            return this.MemberwiseClone();
         }
     }
 
@@ -94,8 +93,7 @@ namespace ValtaTo.DataTransferObjects
         }
         public object Clone()
         {
-            DTO_Notified d = (DTO_Notified)this.MemberwiseClone();
-            return d;
+            return this.MemberwiseClone();
         }
     }
 

@@ -211,8 +211,7 @@ namespace ValtaTo.DataTransferObjects
         }
         public object Clone()
         {
-            DTO_MetaData theOne = this.MemberwiseClone() as DTO_MetaData;
-            return theOne;
+            return this.MemberwiseClone();
         }
 
         public bool Equals(DTO_MetaData other)

@@ -277,11 +277,7 @@ namespace ValtaTo.DataTransferObjects
 
         public Object Clone()
         {
-            // Call MemberWiseClone.
-            var clone = this.MemberwiseClone();
-
-            // Return the clone;
-            return clone;
+            return this.MemberwiseClone();
         }
     }
 

@@ -55,7 +55,7 @@ namespace ValtaTo.DataTransferObjects
         /// </summary>
         public object Clone()
         {
-            return this.MemberwiseClone() as DTO_Target;
+            return this.MemberwiseClone();
         }
     }
 
