@@ -104,17 +104,17 @@ namespace ValtaTo.DataTransferObjects
         {
             try
             {
-                if (obj.GetType() == "".GetType())
+                if (obj.GetType() == typeof(string))
                 {
                     return Helper.ConvertToString(Value).ToLower() == ((string)obj).ToLower();
                 }
 
-                if (obj.GetType() == true.GetType())
+                if (obj.GetType() == typeof(bool))
                 {
                     return Helper.ConvertToBool(Value) == (bool)obj;
                 }
 
-                if (obj.GetType() == 1.GetType())
+                if (obj.GetType() == typeof(int))
                 {
                     return Helper.ConvertToInt32(Value) == (int)obj;
                 }
