@@ -268,7 +268,7 @@ namespace ValtaTo.DataTransferObjects
             {
 
                 _chartSortOrder = value;
-                ChartSortOrder = (int)Helper.ConvertToInt32(_chartSortOrder);
+                ChartSortOrder = Helper.ConvertToInt32(_chartSortOrder);
             }
         }
         public short _chartSortOrder;

@@ -26,7 +26,7 @@ namespace ValtaTo.DataTransferObjects
             else if (value.GetType().IsSubclassOf(typeof(DTO_Api)))
             {
                 var mi = value.GetType().GetMethod("JsonRep");
-                var temp = mi.Invoke(value, new object[] { writer, serializer });
+                mi.Invoke(value, new object[] { writer, serializer });
             }
         }
 

@@ -128,7 +128,7 @@ namespace ValtaTo.DataTransferObjects
         public string FirstName { get; set; }
         public string LastName { get; set; }
 
-        public string FullName { get => FirstName + " " + LastName; set {; } }
+        public string FullName { get => FirstName + " " + LastName; set { } }
 
         public string ShareType { get; set; }
 
@@ -142,7 +142,7 @@ namespace ValtaTo.DataTransferObjects
         {
             get
             {
-                return new int?(_SharedBy);
+                return _SharedBy;
             }
             set
             {
