@@ -117,15 +117,15 @@ namespace ValtaTo.DataTransferObjects
 		{
 			get
 			{
-				string result = "", colList = "";
+				string filter = "", colList = "";
 				if (BinDetail == null)
 					return "";
 
 				foreach (DTO_MetaDataBinDetail b in BinDetail)
 				{
-					result = b.SqlFilter;
-					if (result != "")
-						colList += Helper.SuffixComma(colList) + string.Format(" {0} as [{1}] ", result, b.DisplayText?.Replace("]", "]]"));
+					filter = b.SqlFilter;
+					if (filter != "")
+						colList += Helper.SuffixComma(colList) + string.Format(" {0} as [{1}] ", filter, b.DisplayText?.Replace("]", "]]"));
 				}
 
 				return colList;
@@ -167,7 +167,7 @@ namespace ValtaTo.DataTransferObjects
 			{
 				return null;
 			}
-			DTO_MetaDataBinDetail? mbDetail = BinDetail.Find(mbDetail => mbDetail.DisplayText == displayText);
+			DTO_MetaDataBinDetail? mbDetail = BinDetail.Find(detail => detail.DisplayText == displayText);
 			string result = "";
 			if (mbDetail !=null)
 			{ 
