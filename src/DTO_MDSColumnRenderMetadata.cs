@@ -17,7 +17,7 @@ namespace ValtaTo.DataTransferObjects
             get { return _hideInDrillThru; }
             set
             {
-                _hideInDrillThru = value.HasValue;
+                _hideInDrillThru = value ?? false;
                 hideInDrillThru = value.HasValue ? Helper.ConvertToString(value) : string.Empty;
             }
         }

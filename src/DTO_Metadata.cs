@@ -173,7 +173,7 @@ namespace ValtaTo.DataTransferObjects
         {
             set
             {
-                _isSearchAllowed = value.HasValue;
+                _isSearchAllowed = value ?? false;
                 isSearchAllowed = !value.HasValue? string.Empty:Helper.ConvertToString(value);
             }
             get { return _isSearchAllowed; }
@@ -184,7 +184,7 @@ namespace ValtaTo.DataTransferObjects
         {
             set
             {
-                _isSearchColumnAllowed = value.HasValue;
+                _isSearchColumnAllowed = value ?? false;
                 isSearchColumnAllowed = !value.HasValue ? string.Empty : Helper.ConvertToString(value);
             }
             get { return _isSearchColumnAllowed; }

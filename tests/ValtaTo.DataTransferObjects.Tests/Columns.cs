@@ -9,5 +9,10 @@ namespace ValtaTo.DataTransferObjects.Tests
             typeof(T).GetProperty(column, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(row, value);
             return row;
         }
+
+        public static object Read<T>(T row, string column)
+        {
+            return typeof(T).GetProperty(column, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(row);
+        }
     }
 }

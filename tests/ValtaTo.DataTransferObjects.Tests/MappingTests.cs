@@ -49,5 +49,13 @@ namespace ValtaTo.DataTransferObjects.Tests
             Assert.False(Columns.Fill(new DDTO_DrillThruSet(), "systemdefault", (byte)0).IsSystemDefault);
             Assert.False(Columns.Fill(new DTO_Role(), "IsRestrictedBool", null).IsRestricted);
         }
+
+        [Fact]
+        public void FalseFlagsReadBackFalse()
+        {
+            Assert.Equal(false, Columns.Read(Columns.Fill(new DTO_MDSColumnRenderMetadata(), "hideInDrillThruBool", (bool?)false), "hideInDrillThruBool"));
+            Assert.Equal(false, Columns.Read(Columns.Fill(new DTO_MDSRenderMetadata(), "isSearchAllowedBool", (bool?)false), "isSearchAllowedBool"));
+            Assert.Equal(false, Columns.Read(Columns.Fill(new DTO_MDSRenderMetadata(), "isSearchColumnAllowedBool", (bool?)false), "isSearchColumnAllowedBool"));
+        }
     }
 }
