@@ -25,7 +25,7 @@ namespace ValtaTo.DataTransferObjects
         {
             Id = -1;
             NotificationId = -1;
-            NGuid = new Guid().ToString();
+            NGuid = Guid.NewGuid().ToString();
             CreatedOn = DateTime.Now;
             CreatedUserId = null;
             NotificationType = NotificationType.UNSET;
