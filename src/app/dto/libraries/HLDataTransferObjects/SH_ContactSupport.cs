@@ -11,35 +11,35 @@ namespace ValtaTo.DataTransferObjects
         public string FullName
         {
             get { return this.m_FullName; }
-            set { this.m_FullName = value.Trim(); }
+            set { this.m_FullName = value?.Trim(); }
         }
 
         string m_EmailAddress;
         public string EmailAddress
         {
             get { return this.m_EmailAddress; }
-            set { this.m_EmailAddress = value.Trim().ToLower(); }
+            set { this.m_EmailAddress = value?.Trim().ToLower(); }
         }
 
         string m_PhoneNumber;
         public string PhoneNumber
         {
             get { return this.m_PhoneNumber; }
-            set { this.m_PhoneNumber = value.Trim(); }
+            set { this.m_PhoneNumber = value?.Trim(); }
         }
 
         string m_Organization;
         public string Organization
         {
             get { return this.m_Organization; }
-            set { this.m_Organization = value.Trim(); }
+            set { this.m_Organization = value?.Trim(); }
         }
         
         string m_Message;
         public string Message
         {
             get { return this.m_Message; }
-            set { this.m_Message = value.Trim(); }
+            set { this.m_Message = value?.Trim(); }
         }
     }
 }
